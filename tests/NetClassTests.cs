@@ -1,5 +1,4 @@
 using System;
-using CSharpLib;
 using Xunit;
 
 namespace CSharpLib.Tests
